@@ -5,6 +5,7 @@ namespace Mibera.Enterprise.Core.ObjectModel.CoreComponent
     /// <summary>
     /// Branch row shape. NAME, NAME2, ID and the audit fields come from CommonField.
     /// </summary>
+    [Serializable()]
     public class Branch:CommonField
     {
         /// <summary>
