@@ -282,8 +282,8 @@ namespace Mibera.Enterprise.Core.ObjectModel.CoreComponent
         public DateTime EFFECTIVE_DATE { get; set; }
         public DateTime EXPIRY_DATE { get; set; }
         public DateTime STATUS_DATE { get; set; }
-        int UI_THEME { get; set; }
-        int DEFAULT_LANGUAGE { get; set; }
+        public int UI_THEME { get; set; }
+        public int DEFAULT_LANGUAGE { get; set; }
         public DateTime CREATION_DATE { get; set; }
         public DateTime MODIFICATION_DATE { get; set; }
         public int CRG_COM_ID { get; set; }

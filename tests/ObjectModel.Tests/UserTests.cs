@@ -34,6 +34,11 @@ public class UserTests
         Assert.Equal(new[] { "nour", "fadi" }, users.ConvertAll(u => u.USERNAME));
         Assert.Equal("AQB", users[0].Company.CODE);
 
+        string collection = "{\"USERNAME\":\"dana\",\"UI_THEME\":1,\"DEFAULT_LANGUAGE\":2}";
+        string collectionCopy = JsonConvert.SerializeObject(JsonConvert.DeserializeObject<UserCollection>(collection));
+        Assert.Contains("\"UI_THEME\":1", collectionCopy);
+        Assert.Contains("\"DEFAULT_LANGUAGE\":2", collectionCopy);
+
         Assert.True(Json.RoundTrip(new AutherizedCoreUser { USERNAME = "rami", IS_USER_AUTHORIZED = true, STATUS = 1 })
             .IS_USER_AUTHORIZED);
 
