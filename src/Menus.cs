@@ -5,8 +5,7 @@ namespace Mibera.Enterprise.Core.ObjectModel.CoreComponent
 {
     /// <summary>
     /// Not marked [Serializable], unlike the query classes here, so BinaryFormatter rejects a Menus
-    /// instance unless CommonField handling changes that. Unset nullable ids stay null rather than
-    /// 0.
+    /// instance even though CommonField is marked. Unset nullable ids stay null rather than 0.
     /// </summary>
     public class Menus : CommonField
     {

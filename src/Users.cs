@@ -44,9 +44,9 @@ namespace Mibera.Enterprise.Core.ObjectModel.CoreComponent
     }
 
     /// <summary>
-    /// The members declared "new" hide CommonField members of the same name. Code that holds the
-    /// object as CommonField reads and writes the base member, not these, so the two copies can
-    /// differ.
+    /// MODIFIED_BY hides the CommonField member of the same name. Code that holds the object as
+    /// CommonField reads and writes the base member, not this one, so the two copies can differ.
+    /// The members declared "new" have no namesake in CommonField, so they hide nothing.
     /// </summary>
     [Serializable]
     public class Users : CommonField
@@ -77,10 +77,6 @@ namespace Mibera.Enterprise.Core.ObjectModel.CoreComponent
         /// </summary>
         public string MODIFIED_BY { get; set; }
         public string SYNC_SOURCE { get; set; }
-        /// <summary>
-        /// Hides the CommonField MODIFY_BY; serializers and binders that work on this type see this
-        /// one.
-        /// </summary>
         new public string MODIFY_BY { get; set; }
         public int? IS_ADMIN_CLOUD { get; set; }
         public int? IS_CLOUD_USER { get; set; }
@@ -101,10 +97,6 @@ namespace Mibera.Enterprise.Core.ObjectModel.CoreComponent
         public new DateTime? STATUS_DATE { get; set; }
         public new string IP_ADDRESS { get; set; }
 
-        /// <summary>
-        /// Hides the CommonField member of the same name. Values set through a CommonField
-        /// reference do not show here.
-        /// </summary>
         public new string PASSWORD { get; set; }
         public string PATH { get; set; }
         public string DEFAULT_IP_ADDRESS { get; set; }
