@@ -34,10 +34,9 @@ public class UserTests
         Assert.Equal(new[] { "nour", "fadi" }, users.ConvertAll(u => u.USERNAME));
         Assert.Equal("AQB", users[0].Company.CODE);
 
-        string collection = "{\"USERNAME\":\"dana\",\"UI_THEME\":1,\"DEFAULT_LANGUAGE\":2}";
-        string collectionCopy = JsonConvert.SerializeObject(JsonConvert.DeserializeObject<UserCollection>(collection));
-        Assert.Contains("\"UI_THEME\":1", collectionCopy);
-        Assert.Contains("\"DEFAULT_LANGUAGE\":2", collectionCopy);
+        var collection = Json.RoundTrip(new UserCollection { USERNAME = "dana", UI_THEME = 1, DEFAULT_LANGUAGE = 2 });
+        Assert.Equal(1, collection.UI_THEME);
+        Assert.Equal(2, collection.DEFAULT_LANGUAGE);
 
         Assert.True(Json.RoundTrip(new AutherizedCoreUser { USERNAME = "rami", IS_USER_AUTHORIZED = true, STATUS = 1 })
             .IS_USER_AUTHORIZED);
